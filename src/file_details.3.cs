@@ -9,8 +9,6 @@ namespace Import
 {
     public partial class file_details : System.Windows.Forms.UserControl
     {
-        private Label txt_nitul;
-
 
         //data insert & update 
         private bool InsertUpdate(bool _isUpdate)
