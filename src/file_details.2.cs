@@ -827,7 +827,7 @@ namespace Import {
         private void rdoOther_Click(object sender, EventArgs e) {
             if (_mechola != "Other20") {
                 changeRateBySupp();
-                _mechola = "20Other";
+                _mechola = "Other20";
                 calculateO();
             }
         }
@@ -835,7 +835,7 @@ namespace Import {
         private void rdo40Other_Click(object sender, EventArgs e) {
             if (_mechola != "Other40") {
                 changeRateBySupp();
-                _mechola = "40Other";
+                _mechola = "Other40";
                 calculateO();
             }
         }
