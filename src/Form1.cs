@@ -35,6 +35,20 @@ namespace Import
             }
         }
 
+        /// <summary>
+        /// Mono's ShowDialog sets Enabled false on every open form while a dialog or a message box
+        /// is up, where Windows disables the owner's window and leaves Enabled alone. file_details
+        /// reads Enabled as its trade-term and mode rules and zeroes a field that turns disabled,
+        /// so Form1 stays enabled, as it would on Windows.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            if (!Enabled)
+                Enabled = true;
+            else
+                base.OnEnabledChanged(e);
+        }
+
         private void menuItem_Click(object sender, EventArgs e)
         {
             // "No" keeps the changed file on screen.
@@ -58,6 +72,11 @@ namespace Import
             }
             Program._isDirty = false;
             panel1.Controls.Add(control);
+            // Under Mono, once the focused control was disposed, Select alone does not bring the
+            // keyboard back (a click on the grid does not either); Focus does. Select then moves
+            // on to the first field of a file.
+            control.Focus();
+            control.Select();
         }
 
         private void showFilesList()

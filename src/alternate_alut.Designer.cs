@@ -23,14 +23,14 @@ namespace Import
             // 
             // label1
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 15);
+            this.label1.Location = new System.Drawing.Point(140, 15);
             this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(140, 20);
             this.label1.Text = "מחיר במטבע התיק";
             // 
             // txt_price
             // 
-            this.txt_price.Location = new System.Drawing.Point(150, 12);
+            this.txt_price.Location = new System.Drawing.Point(12, 12);
             this.txt_price.Name = "txt_price";
             this.txt_price.Size = new System.Drawing.Size(120, 20);
             this.txt_price.TabIndex = 0;
@@ -38,14 +38,14 @@ namespace Import
             // 
             // label2
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 45);
+            this.label2.Location = new System.Drawing.Point(140, 45);
             this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(140, 20);
             this.label2.Text = "עלות משוערת בש\"ח";
             // 
             // lbl_cost
             // 
-            this.lbl_cost.Location = new System.Drawing.Point(150, 45);
+            this.lbl_cost.Location = new System.Drawing.Point(12, 45);
             this.lbl_cost.Name = "lbl_cost";
             this.lbl_cost.Size = new System.Drawing.Size(120, 20);
             // 
