@@ -196,7 +196,8 @@ namespace Import
 
             System.IO.File.WriteAllText(_htmlPath, _body, System.Text.Encoding.UTF8);
 
-            System.Diagnostics.Process.Start(_htmlPath);
+            // Mono cannot shell-execute a document, so the system's default program opens it.
+            System.Diagnostics.Process.Start("xdg-open", "\"" + _htmlPath + "\"");
             
         }
 
