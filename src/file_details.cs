@@ -327,6 +327,7 @@ namespace Import
 			this.txt_suppName.Name = "txt_suppName";
 			this.txt_suppName.ReadOnly = true;
 			this.txt_suppName.Size = new System.Drawing.Size(170, 20);
+			this.txt_suppName.TabIndex = 4;
 			this.txt_suppName.TextChanged += new System.EventHandler(this.txt_suppName_TextChanged);
 			// 
 			// txt_suppID
@@ -344,7 +345,7 @@ namespace Import
 			this.txt_Incoterms_ID.Location = new System.Drawing.Point(328, 78);
 			this.txt_Incoterms_ID.Name = "txt_Incoterms_ID";
 			this.txt_Incoterms_ID.Size = new System.Drawing.Size(50, 20);
-			this.txt_Incoterms_ID.TabIndex = 5;
+			this.txt_Incoterms_ID.TabIndex = 7;
 			this.txt_Incoterms_ID.TextChanged += new System.EventHandler(this.txt_bCond_ID_TextChanged);
 			this.txt_Incoterms_ID.DoubleClick += new System.EventHandler(this.txt_bCond_ID_DoubleClick);
 			this.txt_Incoterms_ID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_bCond_ID_KeyDown);
@@ -355,6 +356,7 @@ namespace Import
 			this.txt_Incoterms_Name.Name = "txt_Incoterms_Name";
 			this.txt_Incoterms_Name.ReadOnly = true;
 			this.txt_Incoterms_Name.Size = new System.Drawing.Size(170, 20);
+			this.txt_Incoterms_Name.TabIndex = 8;
 			this.txt_Incoterms_Name.TextChanged += new System.EventHandler(this.txt_Incoterms_Name_TextChanged);
 			// 
 			// txt_pCond_ID
@@ -362,7 +364,7 @@ namespace Import
 			this.txt_pCond_ID.Location = new System.Drawing.Point(328, 50);
 			this.txt_pCond_ID.Name = "txt_pCond_ID";
 			this.txt_pCond_ID.Size = new System.Drawing.Size(50, 20);
-			this.txt_pCond_ID.TabIndex = 4;
+			this.txt_pCond_ID.TabIndex = 5;
 			this.txt_pCond_ID.TextChanged += new System.EventHandler(this.txt_pCond_ID_TextChanged);
 			this.txt_pCond_ID.DoubleClick += new System.EventHandler(this.txt_pCond_ID_DoubleClick);
 			this.txt_pCond_ID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_pCond_ID_KeyDown);
@@ -373,6 +375,7 @@ namespace Import
 			this.txt_PCond_Name.Name = "txt_PCond_Name";
 			this.txt_PCond_Name.ReadOnly = true;
 			this.txt_PCond_Name.Size = new System.Drawing.Size(170, 20);
+			this.txt_PCond_Name.TabIndex = 6;
 			// 
 			// label8
 			// 
@@ -396,7 +399,7 @@ namespace Import
 			this.groupBox4.Location = new System.Drawing.Point(520, 508);
 			this.groupBox4.Name = "groupBox4";
 			this.groupBox4.Size = new System.Drawing.Size(500, 110);
-			this.groupBox4.TabIndex = 21;
+			this.groupBox4.TabIndex = 26;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "משקל וטובין";
 			// 
@@ -419,7 +422,7 @@ namespace Import
 			this.txtvolume.Location = new System.Drawing.Point(298, 22);
 			this.txtvolume.Name = "txtvolume";
 			this.txtvolume.Size = new System.Drawing.Size(80, 20);
-			this.txtvolume.TabIndex = 22;
+			this.txtvolume.TabIndex = 27;
 			this.txtvolume.Text = "0";
 			this.txtvolume.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -435,7 +438,7 @@ namespace Import
 			this.txt_weight.Location = new System.Drawing.Point(80, 22);
 			this.txt_weight.Name = "txt_weight";
 			this.txt_weight.Size = new System.Drawing.Size(80, 20);
-			this.txt_weight.TabIndex = 23;
+			this.txt_weight.TabIndex = 28;
 			this.txt_weight.Text = "0";
 			this.txt_weight.TextChanged += new System.EventHandler(this.txt_weight_TextChanged);
 			this.txt_weight.Leave += new System.EventHandler(this.calculateAll);
@@ -472,7 +475,7 @@ namespace Import
 			this.groupBox5.Location = new System.Drawing.Point(520, 392);
 			this.groupBox5.Name = "groupBox5";
 			this.groupBox5.Size = new System.Drawing.Size(500, 110);
-			this.groupBox5.TabIndex = 19;
+			this.groupBox5.TabIndex = 23;
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "מטבע ושערים";
 			// 
@@ -495,7 +498,7 @@ namespace Import
 			this.txt_currency_ID.Location = new System.Drawing.Point(328, 22);
 			this.txt_currency_ID.Name = "txt_currency_ID";
 			this.txt_currency_ID.Size = new System.Drawing.Size(50, 20);
-			this.txt_currency_ID.TabIndex = 20;
+			this.txt_currency_ID.TabIndex = 24;
 			this.txt_currency_ID.Text = "1";
 			this.txt_currency_ID.TextChanged += new System.EventHandler(this.txt_currency_ID_TextChanged);
 			this.txt_currency_ID.DoubleClick += new System.EventHandler(this.txt_currency_ID_DoubleClick);
@@ -507,6 +510,7 @@ namespace Import
 			this.txt_currency_Name.Name = "txt_currency_Name";
 			this.txt_currency_Name.ReadOnly = true;
 			this.txt_currency_Name.Size = new System.Drawing.Size(120, 20);
+			this.txt_currency_Name.TabIndex = 25;
 			// 
 			// label15
 			// 
@@ -573,7 +577,7 @@ namespace Import
 			this.groupBox6.Location = new System.Drawing.Point(520, 708);
 			this.groupBox6.Name = "groupBox6";
 			this.groupBox6.Size = new System.Drawing.Size(500, 106);
-			this.groupBox6.TabIndex = 29;
+			this.groupBox6.TabIndex = 34;
 			this.groupBox6.TabStop = false;
 			this.groupBox6.Text = "הובלה בינלאומית";
 			// 
@@ -645,7 +649,7 @@ namespace Import
 			this.groupBox2.Location = new System.Drawing.Point(10, 72);
 			this.groupBox2.Name = "groupBox2";
 			this.groupBox2.Size = new System.Drawing.Size(500, 134);
-			this.groupBox2.TabIndex = 33;
+			this.groupBox2.TabIndex = 38;
 			this.groupBox2.TabStop = false;
 			this.groupBox2.Text = "הוצאות בחו\"ל";
 			// 
@@ -661,7 +665,7 @@ namespace Import
 			this.txt_cost_fuel.Location = new System.Drawing.Point(51, 74);
 			this.txt_cost_fuel.Name = "txt_cost_fuel";
 			this.txt_cost_fuel.Size = new System.Drawing.Size(80, 20);
-			this.txt_cost_fuel.TabIndex = 32;
+			this.txt_cost_fuel.TabIndex = 37;
 			this.txt_cost_fuel.Text = "0";
 			this.txt_cost_fuel.Leave += new System.EventHandler(this.leaveForCalculate);
 			// 
@@ -670,7 +674,7 @@ namespace Import
 			this.txt_security_cost.Location = new System.Drawing.Point(298, 22);
 			this.txt_security_cost.Name = "txt_security_cost";
 			this.txt_security_cost.Size = new System.Drawing.Size(80, 20);
-			this.txt_security_cost.TabIndex = 34;
+			this.txt_security_cost.TabIndex = 39;
 			this.txt_security_cost.Text = "0";
 			this.txt_security_cost.Leave += new System.EventHandler(this.leaveForCalculate);
 			// 
@@ -694,7 +698,7 @@ namespace Import
 			this.txt_other_abroad.Location = new System.Drawing.Point(298, 78);
 			this.txt_other_abroad.Name = "txt_other_abroad";
 			this.txt_other_abroad.Size = new System.Drawing.Size(80, 20);
-			this.txt_other_abroad.TabIndex = 38;
+			this.txt_other_abroad.TabIndex = 43;
 			this.txt_other_abroad.Text = "0";
 			this.txt_other_abroad.Leave += new System.EventHandler(this.leaveForCalculate);
 			// 
@@ -726,7 +730,7 @@ namespace Import
 			this.txt_Land_Abroad_Cost.Location = new System.Drawing.Point(51, 22);
 			this.txt_Land_Abroad_Cost.Name = "txt_Land_Abroad_Cost";
 			this.txt_Land_Abroad_Cost.Size = new System.Drawing.Size(80, 20);
-			this.txt_Land_Abroad_Cost.TabIndex = 35;
+			this.txt_Land_Abroad_Cost.TabIndex = 40;
 			this.txt_Land_Abroad_Cost.Text = "0";
 			this.txt_Land_Abroad_Cost.Leave += new System.EventHandler(this.leaveForCalculate);
 			// 
@@ -746,7 +750,7 @@ namespace Import
 			this.panel1.Location = new System.Drawing.Point(10, 936);
 			this.panel1.Name = "panel1";
 			this.panel1.Size = new System.Drawing.Size(1010, 40);
-			this.panel1.TabIndex = 69;
+			this.panel1.TabIndex = 74;
 			// 
 			// groupBox3
 			// 
@@ -784,7 +788,7 @@ namespace Import
 			this.groupBox3.Location = new System.Drawing.Point(10, 212);
 			this.groupBox3.Name = "groupBox3";
 			this.groupBox3.Size = new System.Drawing.Size(500, 190);
-			this.groupBox3.TabIndex = 39;
+			this.groupBox3.TabIndex = 44;
 			this.groupBox3.TabStop = false;
 			this.groupBox3.Text = "הוצאות בארץ";
 			// 
@@ -828,7 +832,7 @@ namespace Import
 			this.txt_other_country_cost.Location = new System.Drawing.Point(298, 134);
 			this.txt_other_country_cost.Name = "txt_other_country_cost";
 			this.txt_other_country_cost.Size = new System.Drawing.Size(80, 20);
-			this.txt_other_country_cost.TabIndex = 47;
+			this.txt_other_country_cost.TabIndex = 52;
 			this.txt_other_country_cost.Text = "0";
 			this.txt_other_country_cost.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -851,7 +855,7 @@ namespace Import
 			this.txt_bank_cost.Location = new System.Drawing.Point(44, 22);
 			this.txt_bank_cost.Name = "txt_bank_cost";
 			this.txt_bank_cost.Size = new System.Drawing.Size(80, 20);
-			this.txt_bank_cost.TabIndex = 41;
+			this.txt_bank_cost.TabIndex = 46;
 			this.txt_bank_cost.Text = "0";
 			this.txt_bank_cost.Leave += new System.EventHandler(this.calculateAll);
 			this.txt_bank_cost.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_bank_cost_KeyDown);
@@ -862,7 +866,7 @@ namespace Import
 			this.txt_customs_cost.Location = new System.Drawing.Point(298, 50);
 			this.txt_customs_cost.Name = "txt_customs_cost";
 			this.txt_customs_cost.Size = new System.Drawing.Size(80, 20);
-			this.txt_customs_cost.TabIndex = 42;
+			this.txt_customs_cost.TabIndex = 47;
 			this.txt_customs_cost.Text = "0";
 			this.txt_customs_cost.Leave += new System.EventHandler(this.calculateCustomsAndTotal);
 			// 
@@ -885,7 +889,7 @@ namespace Import
 			this.txt_standards.Location = new System.Drawing.Point(44, 50);
 			this.txt_standards.Name = "txt_standards";
 			this.txt_standards.Size = new System.Drawing.Size(80, 20);
-			this.txt_standards.TabIndex = 43;
+			this.txt_standards.TabIndex = 48;
 			this.txt_standards.Text = "0";
 			this.txt_standards.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -908,7 +912,7 @@ namespace Import
 			this.txt_physical_check.Location = new System.Drawing.Point(298, 78);
 			this.txt_physical_check.Name = "txt_physical_check";
 			this.txt_physical_check.Size = new System.Drawing.Size(80, 20);
-			this.txt_physical_check.TabIndex = 44;
+			this.txt_physical_check.TabIndex = 49;
 			this.txt_physical_check.Text = "0";
 			this.txt_physical_check.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -931,7 +935,7 @@ namespace Import
 			this.txt_transport.Location = new System.Drawing.Point(44, 78);
 			this.txt_transport.Name = "txt_transport";
 			this.txt_transport.Size = new System.Drawing.Size(80, 20);
-			this.txt_transport.TabIndex = 45;
+			this.txt_transport.TabIndex = 50;
 			this.txt_transport.Text = "0";
 			this.txt_transport.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -961,7 +965,7 @@ namespace Import
 			this.groupBox7.Location = new System.Drawing.Point(520, 624);
 			this.groupBox7.Name = "groupBox7";
 			this.groupBox7.Size = new System.Drawing.Size(500, 78);
-			this.groupBox7.TabIndex = 26;
+			this.groupBox7.TabIndex = 31;
 			this.groupBox7.TabStop = false;
 			this.groupBox7.Text = "ביטוח";
 			// 
@@ -984,7 +988,7 @@ namespace Import
 			this.txt_Premium.Location = new System.Drawing.Point(298, 22);
 			this.txt_Premium.Name = "txt_Premium";
 			this.txt_Premium.Size = new System.Drawing.Size(80, 20);
-			this.txt_Premium.TabIndex = 27;
+			this.txt_Premium.TabIndex = 32;
 			this.txt_Premium.Text = "0";
 			this.txt_Premium.Leave += new System.EventHandler(this.txt_Premium_Leave);
 			this.txt_Premium.TextChanged += new System.EventHandler(this.txt_Premium_TextChanged);
@@ -1050,7 +1054,7 @@ namespace Import
 			this.groupBox8.Location = new System.Drawing.Point(10, 524);
 			this.groupBox8.Name = "groupBox8";
 			this.groupBox8.Size = new System.Drawing.Size(500, 194);
-			this.groupBox8.TabIndex = 49;
+			this.groupBox8.TabIndex = 54;
 			this.groupBox8.TabStop = false;
 			this.groupBox8.Text = "מיסים ומכסים";
 			// 
@@ -1095,7 +1099,7 @@ namespace Import
 			this.txt_sp.Location = new System.Drawing.Point(298, 106);
 			this.txt_sp.Name = "txt_sp";
 			this.txt_sp.Size = new System.Drawing.Size(80, 20);
-			this.txt_sp.TabIndex = 46;
+			this.txt_sp.TabIndex = 51;
 			this.txt_sp.Text = "0";
 			this.txt_sp.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1140,7 +1144,7 @@ namespace Import
 			this.txt_customs.Location = new System.Drawing.Point(44, 22);
 			this.txt_customs.Name = "txt_customs";
 			this.txt_customs.Size = new System.Drawing.Size(80, 20);
-			this.txt_customs.TabIndex = 50;
+			this.txt_customs.TabIndex = 55;
 			this.txt_customs.Text = "0";
 			this.txt_customs.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1184,7 +1188,7 @@ namespace Import
 			this.txt_maam.Location = new System.Drawing.Point(298, 134);
 			this.txt_maam.Name = "txt_maam";
 			this.txt_maam.Size = new System.Drawing.Size(80, 20);
-			this.txt_maam.TabIndex = 56;
+			this.txt_maam.TabIndex = 61;
 			this.txt_maam.Text = "0";
 			this.txt_maam.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1228,7 +1232,7 @@ namespace Import
 			this.txt_tma.Location = new System.Drawing.Point(44, 78);
 			this.txt_tma.Name = "txt_tma";
 			this.txt_tma.Size = new System.Drawing.Size(80, 20);
-			this.txt_tma.TabIndex = 54;
+			this.txt_tma.TabIndex = 59;
 			this.txt_tma.Text = "0";
 			this.txt_tma.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1251,7 +1255,7 @@ namespace Import
 			this.txt_buyP.Location = new System.Drawing.Point(298, 106);
 			this.txt_buyP.Name = "txt_buyP";
 			this.txt_buyP.Size = new System.Drawing.Size(80, 20);
-			this.txt_buyP.TabIndex = 55;
+			this.txt_buyP.TabIndex = 60;
 			this.txt_buyP.Text = "0";
 			this.txt_buyP.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1321,7 +1325,7 @@ namespace Import
 			this.groupBox9.Location = new System.Drawing.Point(10, 724);
 			this.groupBox9.Name = "groupBox9";
 			this.groupBox9.Size = new System.Drawing.Size(500, 190);
-			this.groupBox9.TabIndex = 57;
+			this.groupBox9.TabIndex = 62;
 			this.groupBox9.TabStop = false;
 			this.groupBox9.Text = "שונות";
 			// 
@@ -1330,7 +1334,7 @@ namespace Import
 			this.txt_security.Location = new System.Drawing.Point(44, 22);
 			this.txt_security.Name = "txt_security";
 			this.txt_security.Size = new System.Drawing.Size(80, 20);
-			this.txt_security.TabIndex = 59;
+			this.txt_security.TabIndex = 64;
 			this.txt_security.Text = "0";
 			this.txt_security.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1374,7 +1378,7 @@ namespace Import
 			this.txt_computer.Location = new System.Drawing.Point(298, 22);
 			this.txt_computer.Name = "txt_computer";
 			this.txt_computer.Size = new System.Drawing.Size(80, 20);
-			this.txt_computer.TabIndex = 58;
+			this.txt_computer.TabIndex = 63;
 			this.txt_computer.Text = "0";
 			this.txt_computer.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1383,7 +1387,7 @@ namespace Import
 			this.txt_supervision.Location = new System.Drawing.Point(298, 50);
 			this.txt_supervision.Name = "txt_supervision";
 			this.txt_supervision.Size = new System.Drawing.Size(80, 20);
-			this.txt_supervision.TabIndex = 60;
+			this.txt_supervision.TabIndex = 65;
 			this.txt_supervision.Text = "0";
 			this.txt_supervision.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1406,7 +1410,7 @@ namespace Import
 			this.txt_other.Location = new System.Drawing.Point(298, 134);
 			this.txt_other.Name = "txt_other";
 			this.txt_other.Size = new System.Drawing.Size(80, 20);
-			this.txt_other.TabIndex = 67;
+			this.txt_other.TabIndex = 72;
 			this.txt_other.Text = "0";
 			this.txt_other.Leave += new System.EventHandler(this.calculateAll);
 			this.txt_other.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_other_KeyDown);
@@ -1430,7 +1434,7 @@ namespace Import
 			this.txt_collection.Location = new System.Drawing.Point(298, 78);
 			this.txt_collection.Name = "txt_collection";
 			this.txt_collection.Size = new System.Drawing.Size(80, 20);
-			this.txt_collection.TabIndex = 62;
+			this.txt_collection.TabIndex = 67;
 			this.txt_collection.Text = "0";
 			this.txt_collection.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1453,7 +1457,7 @@ namespace Import
 			this.txt_density.Location = new System.Drawing.Point(44, 78);
 			this.txt_density.Name = "txt_density";
 			this.txt_density.Size = new System.Drawing.Size(80, 20);
-			this.txt_density.TabIndex = 64;
+			this.txt_density.TabIndex = 69;
 			this.txt_density.Text = "0";
 			this.txt_density.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1476,7 +1480,7 @@ namespace Import
 			this.txt_computing.Location = new System.Drawing.Point(298, 106);
 			this.txt_computing.Name = "txt_computing";
 			this.txt_computing.Size = new System.Drawing.Size(80, 20);
-			this.txt_computing.TabIndex = 65;
+			this.txt_computing.TabIndex = 70;
 			this.txt_computing.Text = "0";
 			this.txt_computing.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1499,7 +1503,7 @@ namespace Import
 			this.txt_terminal.Location = new System.Drawing.Point(44, 106);
 			this.txt_terminal.Name = "txt_terminal";
 			this.txt_terminal.Size = new System.Drawing.Size(80, 20);
-			this.txt_terminal.TabIndex = 66;
+			this.txt_terminal.TabIndex = 71;
 			this.txt_terminal.Text = "0";
 			this.txt_terminal.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1522,7 +1526,7 @@ namespace Import
 			this.txt_communication.Location = new System.Drawing.Point(44, 50);
 			this.txt_communication.Name = "txt_communication";
 			this.txt_communication.Size = new System.Drawing.Size(80, 20);
-			this.txt_communication.TabIndex = 61;
+			this.txt_communication.TabIndex = 66;
 			this.txt_communication.Text = "0";
 			this.txt_communication.Leave += new System.EventHandler(this.calculateAll);
 			this.txt_communication.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_communication_KeyDown);
@@ -1557,7 +1561,7 @@ namespace Import
 			this.groupBox10.Location = new System.Drawing.Point(520, 820);
 			this.groupBox10.Name = "groupBox10";
 			this.groupBox10.Size = new System.Drawing.Size(500, 110);
-			this.groupBox10.TabIndex = 68;
+			this.groupBox10.TabIndex = 73;
 			this.groupBox10.TabStop = false;
 			this.groupBox10.Text = "סיכום";
 			// 
@@ -1629,7 +1633,7 @@ namespace Import
 			this.groupBox11.Location = new System.Drawing.Point(520, 212);
 			this.groupBox11.Name = "groupBox11";
 			this.groupBox11.Size = new System.Drawing.Size(500, 174);
-			this.groupBox11.TabIndex = 6;
+			this.groupBox11.TabIndex = 9;
 			this.groupBox11.TabStop = false;
 			this.groupBox11.Text = "פרטי משלוח";
 			// 
@@ -1645,7 +1649,7 @@ namespace Import
 			this.rdo40HC.Location = new System.Drawing.Point(140, 16);
 			this.rdo40HC.Name = "rdo40HC";
 			this.rdo40HC.Size = new System.Drawing.Size(62, 20);
-			this.rdo40HC.TabIndex = 16;
+			this.rdo40HC.TabIndex = 20;
 			this.rdo40HC.Text = "40HC";
 			this.rdo40HC.CheckedChanged += new System.EventHandler(this.rdo40HC_CheckedChanged);
 			this.rdo40HC.Click += new System.EventHandler(this.rdo40HC_Click);
@@ -1655,7 +1659,7 @@ namespace Import
 			this.rdo40F.Location = new System.Drawing.Point(204, 16);
 			this.rdo40F.Name = "rdo40F";
 			this.rdo40F.Size = new System.Drawing.Size(62, 20);
-			this.rdo40F.TabIndex = 15;
+			this.rdo40F.TabIndex = 19;
 			this.rdo40F.Text = "40F";
 			this.rdo40F.CheckedChanged += new System.EventHandler(this.rdo40F_CheckedChanged);
 			this.rdo40F.Click += new System.EventHandler(this.rdo40F_Click);
@@ -1666,7 +1670,7 @@ namespace Import
 			this.rdo20F.Location = new System.Drawing.Point(268, 16);
 			this.rdo20F.Name = "rdo20F";
 			this.rdo20F.Size = new System.Drawing.Size(62, 20);
-			this.rdo20F.TabIndex = 14;
+			this.rdo20F.TabIndex = 18;
 			this.rdo20F.Text = "20F";
 			this.rdo20F.CheckedChanged += new System.EventHandler(this.rdo20F_CheckedChanged);
 			this.rdo20F.Click += new System.EventHandler(this.rdo20F_Click);
@@ -1683,7 +1687,7 @@ namespace Import
 			this.rdoLCL.Location = new System.Drawing.Point(8, 16);
 			this.rdoLCL.Name = "rdoLCL";
 			this.rdoLCL.Size = new System.Drawing.Size(58, 20);
-			this.rdoLCL.TabIndex = 10;
+			this.rdoLCL.TabIndex = 14;
 			this.rdoLCL.Text = "LCL";
 			this.rdoLCL.Click += new System.EventHandler(this.rdoLCL_Click);
 			// 
@@ -1693,7 +1697,7 @@ namespace Import
 			this.rdoFCL.Location = new System.Drawing.Point(70, 16);
 			this.rdoFCL.Name = "rdoFCL";
 			this.rdoFCL.Size = new System.Drawing.Size(58, 20);
-			this.rdoFCL.TabIndex = 9;
+			this.rdoFCL.TabIndex = 13;
 			this.rdoFCL.Text = "FCL";
 			this.rdoFCL.Click += new System.EventHandler(this.rdoFCL_Click);
 			// 
@@ -1702,7 +1706,7 @@ namespace Import
 			this.txt_AO_ID.Location = new System.Drawing.Point(328, 22);
 			this.txt_AO_ID.Name = "txt_AO_ID";
 			this.txt_AO_ID.Size = new System.Drawing.Size(50, 20);
-			this.txt_AO_ID.TabIndex = 7;
+			this.txt_AO_ID.TabIndex = 10;
 			this.txt_AO_ID.DoubleClick += new System.EventHandler(this.txt_AO_ID_DoubleClick);
 			this.txt_AO_ID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_AO_ID_KeyDown);
 			this.txt_AO_ID.Leave += new System.EventHandler(this.txt_AO_ID_Leave);
@@ -1720,6 +1724,7 @@ namespace Import
 			this.txt_AO_Name.Name = "txt_AO_Name";
 			this.txt_AO_Name.ReadOnly = true;
 			this.txt_AO_Name.Size = new System.Drawing.Size(100, 20);
+			this.txt_AO_Name.TabIndex = 11;
 			// 
 			// label5
 			// 
@@ -1733,7 +1738,7 @@ namespace Import
 			this.txt_commision_bank.Location = new System.Drawing.Point(298, 22);
 			this.txt_commision_bank.Name = "txt_commision_bank";
 			this.txt_commision_bank.Size = new System.Drawing.Size(80, 20);
-			this.txt_commision_bank.TabIndex = 40;
+			this.txt_commision_bank.TabIndex = 45;
 			this.txt_commision_bank.Text = "0";
 			this.txt_commision_bank.Leave += new System.EventHandler(this.calculateAll);
 			this.txt_commision_bank.TextChanged += new System.EventHandler(this.txt_commision_bank_TextChanged);
@@ -1743,7 +1748,7 @@ namespace Import
 			this.txt_tubin.Location = new System.Drawing.Point(298, 78);
 			this.txt_tubin.Name = "txt_tubin";
 			this.txt_tubin.Size = new System.Drawing.Size(80, 20);
-			this.txt_tubin.TabIndex = 24;
+			this.txt_tubin.TabIndex = 29;
 			this.txt_tubin.Text = "0";
 			this.txt_tubin.Leave += new System.EventHandler(this.txt_tubin_Leave);
 			// 
@@ -1752,7 +1757,7 @@ namespace Import
 			this.button1.Location = new System.Drawing.Point(912, 8);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(90, 26);
-			this.button1.TabIndex = 70;
+			this.button1.TabIndex = 75;
 			this.button1.Text = "שמירה";
 			this.button1.Click += new System.EventHandler(this.button1_Click);
 			// 
@@ -1763,7 +1768,7 @@ namespace Import
 			this.groupCountType.Location = new System.Drawing.Point(238, 48);
 			this.groupCountType.Name = "groupCountType";
 			this.groupCountType.Size = new System.Drawing.Size(140, 42);
-			this.groupCountType.TabIndex = 8;
+			this.groupCountType.TabIndex = 12;
 			this.groupCountType.TabStop = false;
 			// 
 			// groupBoxes
@@ -1776,7 +1781,7 @@ namespace Import
 			this.groupBoxes.Location = new System.Drawing.Point(38, 94);
 			this.groupBoxes.Name = "groupBoxes";
 			this.groupBoxes.Size = new System.Drawing.Size(340, 42);
-			this.groupBoxes.TabIndex = 13;
+			this.groupBoxes.TabIndex = 17;
 			this.groupBoxes.TabStop = false;
 			// 
 			// txt_delivery
@@ -1784,7 +1789,7 @@ namespace Import
 			this.txt_delivery.Location = new System.Drawing.Point(298, 78);
 			this.txt_delivery.Name = "txt_delivery";
 			this.txt_delivery.Size = new System.Drawing.Size(80, 20);
-			this.txt_delivery.TabIndex = 63;
+			this.txt_delivery.TabIndex = 68;
 			this.txt_delivery.Text = "0";
 			this.txt_delivery.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -1800,7 +1805,7 @@ namespace Import
 			this.button2.Location = new System.Drawing.Point(812, 8);
 			this.button2.Name = "button2";
 			this.button2.Size = new System.Drawing.Size(90, 26);
-			this.button2.TabIndex = 71;
+			this.button2.TabIndex = 76;
 			this.button2.Text = "מחיקה";
 			this.button2.Visible = false;
 			this.button2.Click += new System.EventHandler(this.button2_Click);
@@ -1810,7 +1815,7 @@ namespace Import
 			this.button3.Location = new System.Drawing.Point(712, 8);
 			this.button3.Name = "button3";
 			this.button3.Size = new System.Drawing.Size(90, 26);
-			this.button3.TabIndex = 72;
+			this.button3.TabIndex = 77;
 			this.button3.Text = "הדפסה";
 			this.button3.Click += new System.EventHandler(this.button3_Click);
 			// 
@@ -1819,7 +1824,7 @@ namespace Import
 			this.txt_thc_i.Location = new System.Drawing.Point(51, 50);
 			this.txt_thc_i.Name = "txt_thc_i";
 			this.txt_thc_i.Size = new System.Drawing.Size(80, 20);
-			this.txt_thc_i.TabIndex = 37;
+			this.txt_thc_i.TabIndex = 42;
 			this.txt_thc_i.Text = "0";
 			this.txt_thc_i.Leave += new System.EventHandler(this.leaveForCalculate);
 			// 
@@ -1843,7 +1848,7 @@ namespace Import
 			this.txt_thc_a.Location = new System.Drawing.Point(298, 50);
 			this.txt_thc_a.Name = "txt_thc_a";
 			this.txt_thc_a.Size = new System.Drawing.Size(80, 20);
-			this.txt_thc_a.TabIndex = 36;
+			this.txt_thc_a.TabIndex = 41;
 			this.txt_thc_a.Text = "0";
 			this.txt_thc_a.Leave += new System.EventHandler(this.leaveForCalculate);
 			// 
@@ -1916,7 +1921,7 @@ namespace Import
 			this.txt_bituach.Location = new System.Drawing.Point(44, 22);
 			this.txt_bituach.Name = "txt_bituach";
 			this.txt_bituach.Size = new System.Drawing.Size(80, 20);
-			this.txt_bituach.TabIndex = 28;
+			this.txt_bituach.TabIndex = 33;
 			this.txt_bituach.Text = "0";
 			this.txt_bituach.Leave += new System.EventHandler(this.txt_bituach_Leave);
 			this.txt_bituach.TextChanged += new System.EventHandler(this.txt_bituach_TextChanged);
@@ -1928,7 +1933,7 @@ namespace Import
 			this.txt_katzuv.Location = new System.Drawing.Point(358, 50);
 			this.txt_katzuv.Name = "txt_katzuv";
 			this.txt_katzuv.Size = new System.Drawing.Size(60, 20);
-			this.txt_katzuv.TabIndex = 51;
+			this.txt_katzuv.TabIndex = 56;
 			this.txt_katzuv.Text = "0";
 			this.txt_katzuv.Leave += new System.EventHandler(this.txt_katzuv_Leave);
 			// 
@@ -1951,7 +1956,7 @@ namespace Import
 			this.rdoOther20.Location = new System.Drawing.Point(76, 16);
 			this.rdoOther20.Name = "rdoOther20";
 			this.rdoOther20.Size = new System.Drawing.Size(62, 20);
-			this.rdoOther20.TabIndex = 17;
+			this.rdoOther20.TabIndex = 21;
 			this.rdoOther20.Text = "אחר20";
 			this.rdoOther20.CheckedChanged += new System.EventHandler(this.rdoOther_CheckedChanged);
 			this.rdoOther20.Click += new System.EventHandler(this.rdoOther_Click);
@@ -1961,7 +1966,7 @@ namespace Import
 			this.txt_num_boxes.Location = new System.Drawing.Point(298, 142);
 			this.txt_num_boxes.Name = "txt_num_boxes";
 			this.txt_num_boxes.Size = new System.Drawing.Size(80, 20);
-			this.txt_num_boxes.TabIndex = 12;
+			this.txt_num_boxes.TabIndex = 16;
 			this.txt_num_boxes.Text = "0";
 			this.txt_num_boxes.Leave += new System.EventHandler(this.txt_num_boxes_Leave);
 			this.txt_num_boxes.Leave += new System.EventHandler(this.txt_num_boxes_Leave_1);
@@ -2021,7 +2026,7 @@ namespace Import
 			this.txt_price_unit.Location = new System.Drawing.Point(184, 46);
 			this.txt_price_unit.Name = "txt_price_unit";
 			this.txt_price_unit.Size = new System.Drawing.Size(80, 20);
-			this.txt_price_unit.TabIndex = 30;
+			this.txt_price_unit.TabIndex = 35;
 			this.txt_price_unit.Text = "0";
 			this.txt_price_unit.Leave += new System.EventHandler(this.calculateHovala);
 			// 
@@ -2030,7 +2035,7 @@ namespace Import
 			this.txt_cost_international.Location = new System.Drawing.Point(298, 74);
 			this.txt_cost_international.Name = "txt_cost_international";
 			this.txt_cost_international.Size = new System.Drawing.Size(80, 20);
-			this.txt_cost_international.TabIndex = 31;
+			this.txt_cost_international.TabIndex = 36;
 			this.txt_cost_international.Text = "0";
 			this.txt_cost_international.Leave += new System.EventHandler(this.txt_cost_international_Leave);
 			this.txt_cost_international.TextChanged += new System.EventHandler(this.txt_cost_international_TextChanged);
@@ -2155,7 +2160,7 @@ namespace Import
 			this.groupBox12.Location = new System.Drawing.Point(10, 408);
 			this.groupBox12.Name = "groupBox12";
 			this.groupBox12.Size = new System.Drawing.Size(500, 110);
-			this.groupBox12.TabIndex = 48;
+			this.groupBox12.TabIndex = 53;
 			this.groupBox12.TabStop = false;
 			this.groupBox12.Text = "אגרות נמל";
 			// 
@@ -2220,7 +2225,7 @@ namespace Import
 			this.rdoOther40.Location = new System.Drawing.Point(12, 16);
 			this.rdoOther40.Name = "rdoOther40";
 			this.rdoOther40.Size = new System.Drawing.Size(62, 20);
-			this.rdoOther40.TabIndex = 18;
+			this.rdoOther40.TabIndex = 22;
 			this.rdoOther40.Text = "אחר40";
 			this.rdoOther40.CheckedChanged += new System.EventHandler(this.rdoOther_CheckedChanged);
 			this.rdoOther40.Click += new System.EventHandler(this.rdo40Other_Click);
@@ -2230,7 +2235,7 @@ namespace Import
 			this.txt_partial_lcl.Location = new System.Drawing.Point(60, 59);
 			this.txt_partial_lcl.Name = "txt_partial_lcl";
 			this.txt_partial_lcl.Size = new System.Drawing.Size(50, 20);
-			this.txt_partial_lcl.TabIndex = 11;
+			this.txt_partial_lcl.TabIndex = 15;
 			this.txt_partial_lcl.Text = "0";
 			this.txt_partial_lcl.Leave += new System.EventHandler(this.txt_partial_lcl_Leave);
 			this.txt_partial_lcl.TextChanged += new System.EventHandler(this.txt_partial_lcl_TextChanged);
@@ -2254,7 +2259,7 @@ namespace Import
 			this.txt_tubin_units.Location = new System.Drawing.Point(80, 78);
 			this.txt_tubin_units.Name = "txt_tubin_units";
 			this.txt_tubin_units.Size = new System.Drawing.Size(80, 20);
-			this.txt_tubin_units.TabIndex = 25;
+			this.txt_tubin_units.TabIndex = 30;
 			this.txt_tubin_units.Text = "0";
 			this.txt_tubin_units.Leave += new System.EventHandler(this.txt_tubin_units_Leave);
 			// 
@@ -2270,7 +2275,7 @@ namespace Import
 			this.txt_katzuv_aly.Location = new System.Drawing.Point(116, 50);
 			this.txt_katzuv_aly.Name = "txt_katzuv_aly";
 			this.txt_katzuv_aly.Size = new System.Drawing.Size(60, 20);
-			this.txt_katzuv_aly.TabIndex = 53;
+			this.txt_katzuv_aly.TabIndex = 58;
 			this.txt_katzuv_aly.Text = "0";
 			this.txt_katzuv_aly.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -2286,7 +2291,7 @@ namespace Import
 			this.txt_katzuv_alp.Location = new System.Drawing.Point(219, 50);
 			this.txt_katzuv_alp.Name = "txt_katzuv_alp";
 			this.txt_katzuv_alp.Size = new System.Drawing.Size(60, 20);
-			this.txt_katzuv_alp.TabIndex = 52;
+			this.txt_katzuv_alp.TabIndex = 57;
 			this.txt_katzuv_alp.Text = "0";
 			this.txt_katzuv_alp.Leave += new System.EventHandler(this.calculateAll);
 			// 
@@ -2346,7 +2351,7 @@ namespace Import
 			this.button4.Location = new System.Drawing.Point(572, 8);
 			this.button4.Name = "button4";
 			this.button4.Size = new System.Drawing.Size(130, 26);
-			this.button4.TabIndex = 73;
+			this.button4.TabIndex = 78;
 			this.button4.Text = "עלות אלטרנטיבית";
 			this.button4.Click += new System.EventHandler(this.button4_Click);
 			// 
