@@ -12,8 +12,6 @@ namespace Import.Tests
     /// <summary>One test for each job of the design notes, through Form1 as the program joins it.</summary>
     public class JobsTests : ScreenTest
     {
-        const string Saved = "הפרטים נשמרו בהצלחה";
-
         [Fact]
         public void StartShowsTheMenuAndTheFilesList()
         {

@@ -13,7 +13,6 @@ namespace Import.Tests
     /// </summary>
     public class RulesTests : ScreenTest
     {
-        const string Saved = "הפרטים נשמרו בהצלחה";
         const string NotFound = "קוד לא נמצא במערכת";
 
         [Fact]

@@ -19,6 +19,8 @@ namespace Import.Tests
     {
         static readonly Assembly App = typeof(Form1).Assembly;
 
+        public const string Saved = "הפרטים נשמרו בהצלחה";
+
         /// <summary>Where the stand-in xdg-open writes the path it was asked to open.</summary>
         public static readonly string Opened = Path.Combine(Path.GetTempPath(), "import-tests-opened");
 
@@ -162,7 +164,7 @@ namespace Import.Tests
         public static void SaveAs(file_details file, string fileNum)
         {
             Type(file, "txt_fileNum", fileNum);
-            Assert.Equal(new[] { "הפרטים נשמרו בהצלחה" }, Save(file));
+            Assert.Equal(new[] { Saved }, Save(file));
         }
 
         /// <summary>Double-clicks the file's row in Form1's files list.</summary>
