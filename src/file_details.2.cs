@@ -164,8 +164,8 @@ namespace Import {
                 DataTable dt = new DataTable();
                 adapter.Fill(dt);
 
-                // Rows[0] throws when no file has this ID, and the catch below then leaves the
-                // remaining fields unfilled.
+                // Rows[0] throws when no file has this ID, and the catch below then shows the
+                // error and leaves the remaining fields unfilled.
                 DataRow dr = dt.Rows[0];
                 txt_fileNum.Text = _id;
 
@@ -178,7 +178,7 @@ namespace Import {
                 txt_suppName.Text = dr["Supplier_Name"].ToString();
 
                 // Select returns an empty array when the stored code has no lookup entry, so [0]
-                // throws and ends the load at this point.
+                // throws, the load ends at this point and its error is shown.
                 DataRow dr2 = All_systems_tables_Data.Select("TableID=1 and AssistTableValueID='" + dr["Buy_Condition"].ToString() + "'")[0];
                 txt_Incoterms_ID.Text = dr["Buy_Condition"].ToString();
                 txt_Incoterms_Name.Text = dr2["FieldName1"].ToString();
@@ -304,7 +304,8 @@ namespace Import {
 
                 showHideControls();
             }
-            catch  {
+            catch (Exception Ex) {
+                MessageBox.Show("ארעה תקלה: " + Environment.NewLine + Ex.Message);
             }
             finally {
                 // The connection is closed on every path, including a failed load.
@@ -724,7 +725,7 @@ namespace Import {
             if (e.KeyCode != Keys.Return && e.KeyCode != Keys.Tab) {
                 // KeyDown fires before the keystroke reaches the text. The check therefore sees
                 // the value from before this key, and a positive value clears txt_Premium.
-                if (txt_bituach.Text != "" && Convert.ToDouble(txt_bituach.Text) > 0)
+                if (Convert.ToDouble(replaceEmptyValWithZero(txt_bituach.Text)) > 0)
                     txt_Premium.Text = "0";
             }
         }

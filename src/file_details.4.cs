@@ -343,9 +343,10 @@ namespace Import
         /// </summary>
         void changeRateBySupp()
         {
-            // The return value is ignored. On failure, drSupp keeps whatever row it held before,
-            // and that row is what the prices below are read from.
-            changeSupp(txt_suppID.Text);
+            // An unknown supplier takes no price: drSupp still holds an earlier supplier's row, or
+            // none at all.
+            if (!changeSupp(txt_suppID.Text))
+                return;
             // Mode codes other than "A" and "O" leave both the label and the price unchanged.
             switch (txt_AO_ID.Text)
             {

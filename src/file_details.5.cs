@@ -266,9 +266,10 @@ namespace Import
         private void openTbl_AssisTanceDialog(string _tblId, TextBox _txtId, TextBox _txtName)
         {
             // TextBox is a reference type, so the dialog works on these same boxes. ShowDialog
-            // blocks until it closes.
+            // blocks until it closes, and the closed dialog is disposed.
             tbl_assistance_dialog td = new tbl_assistance_dialog(_tblId, ref _txtId, ref _txtName);
             td.ShowDialog();
+            td.Dispose();
         }
 
         private void showHideMechola(bool show)
@@ -452,8 +453,8 @@ namespace Import
             DataTable tbl_pay_returns = new DataTable();
             try
             {
-                // Any exception is swallowed, and txt_hechzer and label125 keep their previous
-                // text.
+                // On any exception txt_hechzer is cleared, so no earlier return stays in the
+                // totals; label125 keeps its text.
                 OleDbDataAdapter da1 = new OleDbDataAdapter(strSQL1, Connections.conn);
                 da1.Fill(tbl_pay_returns);
                 double returned = 0;
@@ -495,7 +496,7 @@ namespace Import
             }
             catch
             {
-
+                txt_hechzer.Text = "0";
             }
             finally
             {
@@ -646,12 +647,10 @@ namespace Import
                     sum += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_i.Text)) * getRate(label59.Text);
                 if (txt_other_abroad.Enabled)
                     sum += Convert.ToDouble(replaceEmptyValWithZero(txt_other_abroad.Text)) * getRate(label34.Text);
-                // txt_bituach and label89 are parsed without replaceEmptyValWithZero. If either is
-                // empty it throws, and the catch sets the whole value to 0 rather than keeping a
-                // partial sum.
-                sum += Convert.ToDouble(txt_bituach.Text);
+                // An empty insurance or IATA levy adds nothing.
+                sum += Convert.ToDouble(replaceEmptyValWithZero(txt_bituach.Text));
                 if (label89.Enabled)
-                    sum += Convert.ToDouble(label89.Text);
+                    sum += Convert.ToDouble(replaceEmptyValWithZero(label89.Text));
             }
             catch { sum = 0; }
             // Rounded to a whole amount. Example: goods 10000 at rate 3.5 is 35000; freight 2000
@@ -722,21 +721,21 @@ namespace Import
         {
             try
             {
-                // Empty or non-numeric input is swallowed, and lbl_kg keeps its previous value.
-                // The same happens for a txt_AO_ID other than "A" or "O".
+                // An empty or non-numeric volume or weight counts as 0. A txt_AO_ID other than
+                // "A" or "O" leaves lbl_kg as it was.
                 switch (txt_AO_ID.Text)
                 {
                     case "A":
                         // Volume is divided by 6, and the larger of it and weight is scaled by
                         // 1000. Example: volume 1.2 gives 0.2; against weight 0.15 this gives 200.
-                        double meshokal = Convert.ToDouble(txtvolume.Text) / 6;
-                        double shkal = Convert.ToDouble(txt_weight.Text);
+                        double meshokal = Convert.ToDouble(replaceEmptyValWithZero(txtvolume.Text)) / 6;
+                        double shkal = Convert.ToDouble(replaceEmptyValWithZero(txt_weight.Text));
                         if (meshokal > shkal)
                             lbl_kg.Text = ((Math.Round(meshokal, 3)) * 1000).ToString();
                         else lbl_kg.Text = (shkal * 1000).ToString();
                         break;
                     case "O":
-                        lbl_kg.Text = ((Math.Round(Math.Max(Convert.ToDouble(txtvolume.Text), Convert.ToDouble(txt_weight.Text)), 3)) * 1000).ToString();
+                        lbl_kg.Text = ((Math.Round(Math.Max(Convert.ToDouble(replaceEmptyValWithZero(txtvolume.Text)), Convert.ToDouble(replaceEmptyValWithZero(txt_weight.Text))), 3)) * 1000).ToString();
                         break;
                 }
             }

@@ -70,7 +70,7 @@ namespace Import
             // KeyDown fires before the key changes the text, so this tests the previous value. Any
             // key except Return or Tab on a positive international cost resets txt_price_unit to
             // "0".
-            if (e.KeyCode != Keys.Return && e.KeyCode != Keys.Tab && txt_cost_international.Text != "" && Convert.ToDouble(txt_cost_international.Text) > 0)
+            if (e.KeyCode != Keys.Return && e.KeyCode != Keys.Tab && Convert.ToDouble(replaceEmptyValWithZero(txt_cost_international.Text)) > 0)
             {
                 txt_price_unit.Text = "0";
             }
@@ -177,7 +177,7 @@ namespace Import
         {
             // Any key except Return or Tab on a positive bank cost resets txt_commision_bank to
             // "0". The check uses the text from before the key is applied.
-            if (e.KeyCode != Keys.Return && e.KeyCode != Keys.Tab && txt_bank_cost.Text != "" && Convert.ToDouble(txt_bank_cost.Text) > 0)
+            if (e.KeyCode != Keys.Return && e.KeyCode != Keys.Tab && Convert.ToDouble(replaceEmptyValWithZero(txt_bank_cost.Text)) > 0)
             {
                 txt_commision_bank.Text = "0";
             }
