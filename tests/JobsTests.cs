@@ -62,6 +62,11 @@ namespace Import.Tests
             Assert.Equal("2500", Text(file, "txt_tubin"));
             Assert.Equal(Stored("J3")["ID"].ToString(), Text(file, "txt_ID"));
             Assert.True(Find<Button>(file, "button2").Visible);
+
+            // A stored code missing from its lookup table stops the load, and says so.
+            Query("UPDATE tbl_CAI_Files SET Currency_Val = NULL WHERE File_Num = 'J3'");
+            Click(form.MainMenuStrip.Items["mi_files_list"]);
+            Assert.Contains(Answer(() => Open(form, "J3")), m => m.StartsWith("ארעה תקלה"));
         }
 
         [Fact]
@@ -130,6 +135,11 @@ namespace Import.Tests
             Assert.Equal("52,780", Text(file, "label97"));
             Assert.Equal("1.45", Text(file, "label104"));
             Assert.Equal("5.06", Text(file, "label109"));
+
+            // An empty insurance box adds nothing to the customs value.
+            Find<TextBox>(file, "txt_bituach").Text = "";
+            Type(file, "txt_num_boxes", "2");
+            Assert.Equal("49,640", Text(file, "label101"));
         }
 
         [Fact]
@@ -255,6 +265,13 @@ namespace Import.Tests
             Assert.Equal(new[] { "השינויים בתיק לא נשמרו. לצאת בכל זאת?" }, Answer(() => Click(form.MainMenuStrip.Items["mi_files_list"]), DialogResult.No));
             Assert.Same(file, Find<file_details>(form, "file_details"));
             Assert.Equal("1,235", Text(file, "txt_transport"));
+
+            // A key after a lone sign or point, as in "-5" or ".5", is taken like any other.
+            foreach (string name in new[] { "txt_cost_international", "txt_bank_cost", "txt_bituach" })
+            {
+                Find<TextBox>(file, name).Text = "-";
+                Key(file, name, Keys.D5);
+            }
         }
 
         [Fact]

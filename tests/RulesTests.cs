@@ -30,6 +30,9 @@ namespace Import.Tests
             Assert.Equal("4,000", Text(file, "lbl_kg"));
             Type(file, "txt_weight", "0.4");
             Assert.Equal("500", Text(file, "lbl_kg"));
+            Find<TextBox>(file, "txtvolume").Text = "";
+            Type(file, "txt_weight", "0.7");
+            Assert.Equal("700", Text(file, "lbl_kg"));
         }
 
         [Fact]
@@ -273,6 +276,11 @@ namespace Import.Tests
             Assert.Equal(2000.0, Stored("R-1")["Tubin"]);
             Assert.Equal(3000.0, Stored("R-2")["Tubin"]);
             Assert.NotEqual(id, Stored("R-2")["ID"]);
+
+            // Codes go in as parameters, so a cleared supplier code saves on insert as on update.
+            file = NewFile(form);
+            Answer(() => Type(file, "txt_suppID", ""));
+            SaveAs(file, "R-3");
         }
 
         [Fact]
@@ -290,6 +298,12 @@ namespace Import.Tests
             Assert.Same(file, Find<file_details>(form, "file_details"));
             Assert.Equal("1,000", Text(file, "txt_tubin"));
             Assert.Equal(0.0, Stored("R-dup")["Tubin"]);
+
+            // Any other failure shows its own error.
+            Type(file, "txt_fileNum", "R-new");
+            Query("ALTER TABLE tbl_CAI_Files RENAME TO tbl_away");
+            try { Assert.Contains("no such table: tbl_CAI_Files", Assert.Single(Save(file))); }
+            finally { Query("ALTER TABLE tbl_away RENAME TO tbl_CAI_Files"); }
         }
 
         [Fact]
@@ -351,6 +365,13 @@ namespace Import.Tests
             }
             Assert.Equal("1,000", Text(file, "txt_tubin"));
             Assert.Equal("3.65", Text(file, "label17"));
+
+            // An unknown supplier takes no price from the one before it.
+            file = NewFile(Start());
+            Click(file, "rdo40F");
+            Answer(() => Type(file, "txt_suppID", "99"));
+            Assert.Equal(new[] { NotFound }, Answer(() => Click(file, "rdo20F")));
+            Assert.Equal("3200", Text(file, "txt_price_unit"));
         }
 
         [Fact]
