@@ -5,17 +5,17 @@ namespace Import
 {
     public partial class alternate_alut : Form
     {
-        private double _shaar;
-        private double _alut;
+        private double _coefficient;
+        private double _rate;
 
         /// <summary>
-        /// shaar is the file's import coefficient and alut its currency rate.
+        /// Takes the file's import coefficient and its currency rate.
         /// </summary>
-        public alternate_alut(double shaar, double alut)
+        public alternate_alut(double coefficient, double rate)
         {
             InitializeComponent();
-            _shaar = shaar;
-            _alut = alut;
+            _coefficient = coefficient;
+            _rate = rate;
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace Import
             double price;
             if (double.TryParse(txt_price.Text, out price))
             {
-                lbl_cost.Text = Math.Round(price * _alut * _shaar, 2).ToString();
+                lbl_cost.Text = Math.Round(price * _rate * _coefficient, 2).ToString();
             }
             else
             {

@@ -399,18 +399,18 @@ namespace Import
                 // Uses the first TableId 8 row. AssistTableValueID is a percent of label101, and
                 // FieldName1 is an amount per kg in the label17 currency. The smaller result wins.
                 DataRow row = this.All_systems_tables_Data.Select("TableId=8")[0];
-                double quantity = Convert.ToDouble(row["AssistTableValueID"]);
+                double percentOfCif = Convert.ToDouble(row["AssistTableValueID"]);
                 double price = Convert.ToDouble(row["FieldName1"]);
                 // Example: label101 20000 at 2 gives 400, and 0.1 × rate 3.5 × 1000 kg gives 350,
                 // so label61 becomes 350.
-                double dollarVal = quantity * Convert.ToDouble(replaceEmptyValWithZero(label101.Text)) / 100;
+                double percentVal = percentOfCif * Convert.ToDouble(replaceEmptyValWithZero(label101.Text)) / 100;
                 double amountVal = price * Convert.ToDouble(replaceEmptyValWithZero(label17.Text)) * Convert.ToDouble(replaceEmptyValWithZero(lbl_kg.Text));
                 // A disabled label61 keeps its old text, which calculateCustoms still adds for
                 // "O".
                 if (label61.Enabled)
                 {
-                    if (dollarVal < amountVal)
-                        label61.Text = dollarVal.ToString();
+                    if (percentVal < amountVal)
+                        label61.Text = percentVal.ToString();
                     else
                         label61.Text = amountVal.ToString();
                 }
@@ -428,22 +428,22 @@ namespace Import
                 // container.
                 double partial = 100;
                 string meholaSize = getSelectedMeholasize();
-                double price1 = Convert.ToDouble(this.All_systems_tables_Data.Select("TableID=6 and AssistTableValueID='" + meholaSize + "'")[0]["FieldName1"]);
-                double price2 = Convert.ToDouble(this.All_systems_tables_Data.Select("TableID=7 and AssistTableValueID='" + meholaSize + "'")[0]["FieldName1"]);
+                double nitulPrice = Convert.ToDouble(this.All_systems_tables_Data.Select("TableID=6 and AssistTableValueID='" + meholaSize + "'")[0]["FieldName1"]);
+                double tashtitPrice = Convert.ToDouble(this.All_systems_tables_Data.Select("TableID=7 and AssistTableValueID='" + meholaSize + "'")[0]["FieldName1"]);
                 double boxes = Convert.ToDouble(replaceEmptyValWithZero(txt_num_boxes.Text));
                 if (replaceEmptyValWithZero(txt_partial_lcl.Text) != "0")
                     partial = Convert.ToDouble(replaceEmptyValWithZero(txt_partial_lcl.Text));
 
                 if (txt_nitul.Enabled)
-                    txt_nitul.Text = Math.Round((partial / 100 * price1 * boxes), 2).ToString();
+                    txt_nitul.Text = Math.Round((partial / 100 * nitulPrice * boxes), 2).ToString();
                 if (txt_tashtit.Enabled)
-                    txt_tashtit.Text = Math.Round((partial / 100 * price2 * boxes), 2).ToString();
+                    txt_tashtit.Text = Math.Round((partial / 100 * tashtitPrice * boxes), 2).ToString();
                 if (txt_hechzer.Enabled)
-                    this.calculteReturns(partial / 100);
+                    this.calculateReturns(partial / 100);
             }
         }
 
-        private void calculteReturns(double _partial)
+        private void calculateReturns(double _partial)
         {
             string strSQL1 = "select  * from tbl_pay_returns";
             // Opens the shared connection if needed. The finally block closes it even if it was
@@ -510,78 +510,78 @@ namespace Import
             // The abroad total adds every abroad cost whatever its Enabled state, unlike
             // calculateCIF. calculateHovala(object, EventArgs) repeats this block, so the two must
             // stay in step.
-            double sumError = Convert.ToDouble(replaceEmptyValWithZero(txt_cost_international.Text)) * getRate(label28.Text);            
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_cost_fuel.Text)) * getRate(label29.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_security_cost.Text)) * getRate(label19.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_Land_Abroad_Cost.Text)) * getRate(lbl_cur_delivery_a.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_a.Text)) * getRate(label88.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_i.Text)) * getRate(label59.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_other_abroad.Text)) * getRate(label34.Text);
-            lbl_total_abroad.Text = sumError.ToString(); 
+            double costSum = Convert.ToDouble(replaceEmptyValWithZero(txt_cost_international.Text)) * getRate(label28.Text);            
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_cost_fuel.Text)) * getRate(label29.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_security_cost.Text)) * getRate(label19.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_Land_Abroad_Cost.Text)) * getRate(lbl_cur_delivery_a.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_a.Text)) * getRate(label88.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_i.Text)) * getRate(label59.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_other_abroad.Text)) * getRate(label34.Text);
+            lbl_total_abroad.Text = costSum.ToString(); 
 
-            sumError = Convert.ToDouble(replaceEmptyValWithZero(txt_bank_cost.Text)) +
+            costSum = Convert.ToDouble(replaceEmptyValWithZero(txt_bank_cost.Text)) +
                Convert.ToDouble(replaceEmptyValWithZero(txt_customs_cost.Text)) +
                Convert.ToDouble(replaceEmptyValWithZero(txt_standards.Text)) +
                Convert.ToDouble(replaceEmptyValWithZero(txt_physical_check.Text));
 
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_transport.Text)) +
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_transport.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(txt_other_country_cost.Text));
 
             // txt_sp and label89 count only while enabled, following the trade-term rules.
             if (txt_sp.Enabled)
-                sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_sp.Text));
+                costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_sp.Text));
             if (label89.Enabled)
-                sumError += Convert.ToDouble(replaceEmptyValWithZero(label89.Text));
-            lbl_total_land.Text = sumError.ToString();
+                costSum += Convert.ToDouble(replaceEmptyValWithZero(label89.Text));
+            lbl_total_land.Text = costSum.ToString();
 
-            sumError = Convert.ToDouble(replaceEmptyValWithZero(txt_computer.Text)) +
+            costSum = Convert.ToDouble(replaceEmptyValWithZero(txt_computer.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(txt_security.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(txt_supervision.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(txt_communication.Text));
 
             // Collection and delivery are tested by Visible, not Enabled.
             if (txt_collection.Visible)
-                sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_collection.Text));
+                costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_collection.Text));
             if (txt_delivery.Visible)
-                sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_delivery.Text));
+                costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_delivery.Text));
 
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_density.Text)) +
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_density.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(txt_computing.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(txt_terminal.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(txt_other.Text));
-            lbl_total_other.Text = sumError.ToString();
+            lbl_total_other.Text = costSum.ToString();
 
             // Duty, purchase tax and VAT.
-            sumError = Convert.ToDouble(replaceEmptyValWithZero(label69.Text)) +
+            costSum = Convert.ToDouble(replaceEmptyValWithZero(label69.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(label84.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(label74.Text));
-            lbl_total_misim.Text = sumError.ToString();
+            lbl_total_misim.Text = costSum.ToString();
 
             // Port charges count only while txt_nitul is enabled. Otherwise the total is forced to
             // "0" even if the fields hold values.
             if (txt_nitul.Enabled)
             {
-                sumError = Convert.ToDouble(replaceEmptyValWithZero(txt_nitul.Text)) +
+                costSum = Convert.ToDouble(replaceEmptyValWithZero(txt_nitul.Text)) +
                     Convert.ToDouble(replaceEmptyValWithZero(txt_tashtit.Text)) +
                     Convert.ToDouble(replaceEmptyValWithZero(txt_hechzer.Text));
-                lbl_total_namal.Text = sumError.ToString();
+                lbl_total_namal.Text = costSum.ToString();
             }
             else lbl_total_namal.Text = "0";
         }
 
         private void calculateAlut()
         {
-            double sumError = 0;
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(lbl_total_abroad.Text)) +
+            double costSum = 0;
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(lbl_total_abroad.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(lbl_total_land.Text)) +
                 Convert.ToDouble(replaceEmptyValWithZero(lbl_total_other.Text));
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_bituach.Text));
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_tubin.Text)) * Convert.ToDouble(replaceEmptyValWithZero(label17.Text));
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_bituach.Text));
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_tubin.Text)) * Convert.ToDouble(replaceEmptyValWithZero(label17.Text));
             // VAT is taken back out of the taxes, so label97 excludes it. Example: taxes of 4000,
             // of which VAT is 2258, add 1742.
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(lbl_total_misim.Text)) - Convert.ToDouble(replaceEmptyValWithZero(label74.Text));
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(lbl_total_namal.Text));
-            this.label97.Text = sumError.ToString();
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(lbl_total_misim.Text)) - Convert.ToDouble(replaceEmptyValWithZero(label74.Text));
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(lbl_total_namal.Text));
+            this.label97.Text = costSum.ToString();
         }
 
         private void calculateMadad()
@@ -680,8 +680,8 @@ namespace Import
             double result = 0;
             double units = Convert.ToDouble(replaceEmptyValWithZero(txt_tubin_units.Text));
             // The percent duty on label58 is rounded before the fixed per-unit amount is added.
-            double temp = Math.Round(Convert.ToDouble(replaceEmptyValWithZero(label58.Text)) * Convert.ToDouble(replaceEmptyValWithZero(txt_customs.Text)) / 100);
-            double temp1 = temp + Convert.ToDouble(replaceEmptyValWithZero(txt_katzuv.Text)) * units;
+            double percentDuty = Math.Round(Convert.ToDouble(replaceEmptyValWithZero(label58.Text)) * Convert.ToDouble(replaceEmptyValWithZero(txt_customs.Text)) / 100);
+            double temp1 = percentDuty + Convert.ToDouble(replaceEmptyValWithZero(txt_katzuv.Text)) * units;
             result = temp1;
             // With units > 0, a nonzero txt_katzuv_alp is a floor and a nonzero txt_katzuv_aly is
             // a ceiling, both per unit. The ceiling is applied last, so it wins if the two cross.
@@ -825,14 +825,14 @@ namespace Import
         private void calculateHovala(object sender, EventArgs e)
         {
             this.calculateHovala();
-            double sumError = Convert.ToDouble(replaceEmptyValWithZero(txt_cost_international.Text)) * getRate(label28.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_cost_fuel.Text)) * getRate(label29.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_security_cost.Text)) * getRate(label19.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_Land_Abroad_Cost.Text)) * getRate(lbl_cur_delivery_a.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_a.Text)) * getRate(label88.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_i.Text)) * getRate(label59.Text);
-            sumError += Convert.ToDouble(replaceEmptyValWithZero(txt_other_abroad.Text)) * getRate(label34.Text);
-            lbl_total_abroad.Text = sumError.ToString();
+            double costSum = Convert.ToDouble(replaceEmptyValWithZero(txt_cost_international.Text)) * getRate(label28.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_cost_fuel.Text)) * getRate(label29.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_security_cost.Text)) * getRate(label19.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_Land_Abroad_Cost.Text)) * getRate(lbl_cur_delivery_a.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_a.Text)) * getRate(label88.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_thc_i.Text)) * getRate(label59.Text);
+            costSum += Convert.ToDouble(replaceEmptyValWithZero(txt_other_abroad.Text)) * getRate(label34.Text);
+            lbl_total_abroad.Text = costSum.ToString();
         }
 
         private void calculateHovala()

@@ -346,9 +346,9 @@ namespace Import
 			this.txt_Incoterms_ID.Name = "txt_Incoterms_ID";
 			this.txt_Incoterms_ID.Size = new System.Drawing.Size(50, 20);
 			this.txt_Incoterms_ID.TabIndex = 7;
-			this.txt_Incoterms_ID.TextChanged += new System.EventHandler(this.txt_bCond_ID_TextChanged);
-			this.txt_Incoterms_ID.DoubleClick += new System.EventHandler(this.txt_bCond_ID_DoubleClick);
-			this.txt_Incoterms_ID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_bCond_ID_KeyDown);
+			this.txt_Incoterms_ID.TextChanged += new System.EventHandler(this.txt_Incoterms_ID_TextChanged);
+			this.txt_Incoterms_ID.DoubleClick += new System.EventHandler(this.txt_Incoterms_ID_DoubleClick);
+			this.txt_Incoterms_ID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_Incoterms_ID_KeyDown);
 			// 
 			// txt_Incoterms_Name
 			// 

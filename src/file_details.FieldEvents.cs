@@ -211,14 +211,14 @@ namespace Import
         {
             // Empty labels become 0 here, so a missing rate or cost is refused instead of opening
             // the alternative view.
-            double shaar = Convert.ToDouble(replaceEmptyValWithZero(label104.Text));
-            double alut = Convert.ToDouble(replaceEmptyValWithZero(label17.Text));
-            if (shaar == 0 || alut == 0)
+            double coefficient = Convert.ToDouble(replaceEmptyValWithZero(label104.Text));
+            double currencyRate = Convert.ToDouble(replaceEmptyValWithZero(label17.Text));
+            if (coefficient == 0 || currencyRate == 0)
             {
                 MessageBox.Show("לא ניתן לחשב עלות אלטרנטיבית");
                 return;
             }
-            alternate_alut am = new alternate_alut(shaar, alut);
+            alternate_alut am = new alternate_alut(coefficient, currencyRate);
             am.ShowDialog();
         }
 

@@ -43,66 +43,66 @@ namespace Import
                 h_txtPartial = this.txt_partial_lcl.Text;
             }
 
-            StringBuilder html_name_list = new StringBuilder();
-            html_name_list.Append(@"<!DOCTYPE HTML PUBLIC ""-//W3C//DTD HTML 4.0 Transitional//EN"">");
+            StringBuilder sheetHtml = new StringBuilder();
+            sheetHtml.Append(@"<!DOCTYPE HTML PUBLIC ""-//W3C//DTD HTML 4.0 Transitional//EN"">");
             // The embedded script calls window.print() as soon as the page loads, so opening the
             // page starts printing.
-            html_name_list.Append("<html> \t<head> \t<script type='text/javascript'>window.print();</script>\t<title>פרטי תיק ייבוא</title>         <style type='text/css' >             body             {             direction:rtl;                 font-family:arial;                 font-size:14px;                 text-align:right;             }             .title             {                 background-color:#bdcb7b;               color:White;                 font-weight:bold;                 height:25px;                 margin-top:10px;                 padding-top:5px;                 padding-right:5px;                 clear:both; font-size:16px;text-align:right;       }             .subtitle             {               float:right;margin-right:20px;  font-weight:bold;           }             .subval             {                 float:right;margin-right:10px; direction:ltr;            }  .summText {font-weight:bold;font-size:20px;}       </style> \t</head> \t<body> \t<div  style='text-align:center;'><div style='width:960px;'>");
-            html_name_list.Append(@"<div style='float:right;' class='summText'>מספר תיק סוכן &nbsp;&nbsp;<b>" + txt_fileNum.Text + @"</b></div>");
+            sheetHtml.Append("<html> \t<head> \t<script type='text/javascript'>window.print();</script>\t<title>פרטי תיק ייבוא</title>         <style type='text/css' >             body             {             direction:rtl;                 font-family:arial;                 font-size:14px;                 text-align:right;             }             .title             {                 background-color:#bdcb7b;               color:White;                 font-weight:bold;                 height:25px;                 margin-top:10px;                 padding-top:5px;                 padding-right:5px;                 clear:both; font-size:16px;text-align:right;       }             .subtitle             {               float:right;margin-right:20px;  font-weight:bold;           }             .subval             {                 float:right;margin-right:10px; direction:ltr;            }  .summText {font-weight:bold;font-size:20px;}       </style> \t</head> \t<body> \t<div  style='text-align:center;'><div style='width:960px;'>");
+            sheetHtml.Append(@"<div style='float:right;' class='summText'>מספר תיק סוכן &nbsp;&nbsp;<b>" + txt_fileNum.Text + @"</b></div>");
             if (txt_orderNum.Text != "")
             {
-                html_name_list.Append(@"<div style='float:right;margin-right:50px;' class='summText'>מספר הזמנה &nbsp;&nbsp;<b>" + txt_orderNum.Text + @"</b></div>");
+                sheetHtml.Append(@"<div style='float:right;margin-right:50px;' class='summText'>מספר הזמנה &nbsp;&nbsp;<b>" + txt_orderNum.Text + @"</b></div>");
             }
             // The timestamp is taken when the page is built, not when the record was saved.
-            html_name_list.Append(@"<div style='float:left;font-weight:bold;direction:ltr;' class='summText'>" + DateTime.Now.ToString("dd/MM/yyyy HH:mm")
+            sheetHtml.Append(@"<div style='float:left;font-weight:bold;direction:ltr;' class='summText'>" + DateTime.Now.ToString("dd/MM/yyyy HH:mm")
                 + @"</div><div style='padding-top:10px;clear:both;'></div>     <div class='title'>פרטי ספק</div>      <div style='padding-top:10px;padding-right:5px;'>     <div class='subTitle' style='margin-right:0px;'>שם ספק</div><div class='subval'>" + txt_suppName.Text + @"</div>");
 
             // This relies on drSupp holding the row loaded by changeSupp. An empty supplier field
             // omits its row instead of printing an empty value.
             if (drSupp["Country"].ToString() != "")
             {
-                html_name_list.Append(@"<div class='subTitle'>מדינה</div><div class='subval'>" + drSupp["Country"].ToString() + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>מדינה</div><div class='subval'>" + drSupp["Country"].ToString() + @"</div>");
             }
 
             if (drSupp["Address"].ToString() != "")
             {
-                html_name_list.Append(@"     <div class='subTitle'>כתובת</div><div class='subval'>" + drSupp["Address"].ToString() + @"</div>");
+                sheetHtml.Append(@"     <div class='subTitle'>כתובת</div><div class='subval'>" + drSupp["Address"].ToString() + @"</div>");
             }
 
             if (drSupp["Phone"].ToString() != "")
             {
-                html_name_list.Append(@"<div class='subTitle'>טלפון</div><div class='subval'>" + drSupp["Phone"].ToString() + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>טלפון</div><div class='subval'>" + drSupp["Phone"].ToString() + @"</div>");
             }
 
             if (drSupp["Fax"].ToString() != "")
             {
-                html_name_list.Append(@" <div class='subTitle'>פקס</div><div class='subval'>" + drSupp["Fax"].ToString() + @"</div>");
+                sheetHtml.Append(@" <div class='subTitle'>פקס</div><div class='subval'>" + drSupp["Fax"].ToString() + @"</div>");
             }
             if (drSupp["Email"].ToString() != "")
             {
-                html_name_list.Append(@"<div class='subTitle'>דואר אלקטרוני</div><div class='subval'>" + drSupp["Email"].ToString() + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>דואר אלקטרוני</div><div class='subval'>" + drSupp["Email"].ToString() + @"</div>");
             }
 
-            html_name_list.Append(@"     </div><div class='title'>פרטי משלוח</div>      <div style='padding-top:10px;padding-right:5px;'>       <div class='subTitle' style='margin-right:0px;'>תנאי תשלום</div><div class='subval'>" + txt_PCond_Name.Text + @"</div>       <div class='subTitle' style='margin-right:50px;'>תנאי רכש</div><div class='subval'>" + txt_Incoterms_Name.Text + @"</div>       <div class='subTitle'>צורת משלוח</div><div class='subval'>" + txt_AO_Name.Text + @"</div>");
+            sheetHtml.Append(@"     </div><div class='title'>פרטי משלוח</div>      <div style='padding-top:10px;padding-right:5px;'>       <div class='subTitle' style='margin-right:0px;'>תנאי תשלום</div><div class='subval'>" + txt_PCond_Name.Text + @"</div>       <div class='subTitle' style='margin-right:50px;'>תנאי רכש</div><div class='subval'>" + txt_Incoterms_Name.Text + @"</div>       <div class='subTitle'>צורת משלוח</div><div class='subval'>" + txt_AO_Name.Text + @"</div>");
             if (h_lcl_fcl != "")
             {
-                html_name_list.Append(@"<div class='subTitle'>צורת חישוב חיוב</div><div class='subval'>" + h_lcl_fcl + 
+                sheetHtml.Append(@"<div class='subTitle'>צורת חישוב חיוב</div><div class='subval'>" + h_lcl_fcl + 
                     @"</div>       <div class='subTitle'>חלק ממכולה</div><div class='subval'>" + h_txtPartial + @"</div>       <div class='subTitle'>כמות מכולות</div><div class='subval'>" + h_txtCountBoxes + 
                     @"</div>       <div class='subTitle'>סוג מכולה</div><div class='subval'>" + h_rdblCountBoxes + @"</div> ");
             }
-            html_name_list.Append(@"<div style='padding-top:10px;clear:both;'></div>       <div class='subTitle' style='margin-right:0px;'>מטבע</div><div class='subval'>" + txt_currency_Name.Text + @" - </div><div class='subval'>" 
+            sheetHtml.Append(@"<div style='padding-top:10px;clear:both;'></div>       <div class='subTitle' style='margin-right:0px;'>מטבע</div><div class='subval'>" + txt_currency_Name.Text + @" - </div><div class='subval'>" 
                 + label17.Text + @"</div>       <div class='subTitle' style='margin-right:70px;'>שער ספנות - דולר</div><div class='subval'>" + label16.Text + 
                 @"</div>       <div class='subTitle'>שער ספנות - יורו</div><div class='subval'>" + label20.Text + @"</div>");
 
             // The rate rows are compared against the currency's display name, so no rate is
             // printed for the currency the goods are already priced in.
             if (txt_currency_Name.Text != "דולר")
-                html_name_list.Append(@"       <div class='subTitle'>שער הדולר</div><div class='subval'>" + label62.Text + @"</div>");
+                sheetHtml.Append(@"       <div class='subTitle'>שער הדולר</div><div class='subval'>" + label62.Text + @"</div>");
 
             if (txt_currency_Name.Text != "יורו")
-                html_name_list.Append(@"       <div class='subTitle'>שער היורו</div><div class='subval'>" + label22.Text + @"</div> ");
+                sheetHtml.Append(@"       <div class='subTitle'>שער היורו</div><div class='subval'>" + label22.Text + @"</div> ");
 
-            html_name_list.Append(@"<div style='padding-top:10px;clear:both;'></div>       <div class='subTitle' style='margin-right:0px;' >נפח המטען - קוב</div><div class='subval'>" + txtvolume.Text + @"</div>       " +
+            sheetHtml.Append(@"<div style='padding-top:10px;clear:both;'></div>       <div class='subTitle' style='margin-right:0px;' >נפח המטען - קוב</div><div class='subval'>" + txtvolume.Text + @"</div>       " +
 @"<div class='subTitle'>משקל המטען - טון</div><div class='subval'>" + txt_weight.Text + @"</div>       <div class='subTitle'>ק'ג חיוב</div><div class='subval'>" + lbl_kg.Text + @"</div>       " +
 @"<div class='subTitle'>ערך טובין</div><div class='subval'>" + txt_tubin.Text + " " + txt_currency_Name.Text + @"</div>       <div class='subTitle'>כמות יחידות</div><div class='subval'>" + txt_tubin_units.Text + @"</div>");
 
@@ -111,136 +111,136 @@ namespace Import
             // the current mode before this is called, or rows from the other mode can appear.
             if (txt_Premium.Enabled == true)
             {
-                html_name_list.Append(@"<div class='subTitle'>פרמיה לביטוח</div><div class='subval'>" + txt_Premium.Text + @"%</div>");
+                sheetHtml.Append(@"<div class='subTitle'>פרמיה לביטוח</div><div class='subval'>" + txt_Premium.Text + @"%</div>");
             }
 
             if (txt_bituach.Enabled == true)
             {
-                html_name_list.Append(@"      <div style='padding-top:10px;clear:both;'></div> <div class='subTitle' style='margin-right:0px;'>סה''כ ביטוח</div><div class='subval'>₪" + txt_bituach.Text
+                sheetHtml.Append(@"      <div style='padding-top:10px;clear:both;'></div> <div class='subTitle' style='margin-right:0px;'>סה''כ ביטוח</div><div class='subval'>₪" + txt_bituach.Text
                     + @"</div></div>");
 
             }
 
-            html_name_list.Append(@"<div class='title'>הוצאות בחו""ל&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: " + "₪" +
+            sheetHtml.Append(@"<div class='title'>הוצאות בחו""ל&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: " + "₪" +
                 this.lbl_total_abroad.Text
                 + @"</div>        <div style='padding-top:10px;padding-right:5px;'>");
 
             if (txt_price_unit.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'  style='margin-right:0px;'>הובלות בינלאומיות</div><div class='subval'>" + this.label94.Text + @" - &nbsp;" + txt_price_unit.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'  style='margin-right:0px;'>הובלות בינלאומיות</div><div class='subval'>" + this.label94.Text + @" - &nbsp;" + txt_price_unit.Text + @"</div>");
 
             if (txt_cost_international.Enabled == true)
-                html_name_list.Append(@"<div class='subval'>סה''כ - &nbsp;" + label28.Text + txt_cost_international.Text + @"</div> ");
+                sheetHtml.Append(@"<div class='subval'>סה''כ - &nbsp;" + label28.Text + txt_cost_international.Text + @"</div> ");
 
             if (txt_cost_fuel.Enabled == true)
-                html_name_list.Append(@"      <div class='subTitle'  >היטל דלק</div><div class='subval'>" + label29.Text + txt_cost_fuel.Text + @"</div>");
+                sheetHtml.Append(@"      <div class='subTitle'  >היטל דלק</div><div class='subval'>" + label29.Text + txt_cost_fuel.Text + @"</div>");
 
             if (txt_security_cost.Enabled == true)
-                html_name_list.Append(@"       <div class='subTitle'>היטל ביטחון</div><div class='subval'>" + label19.Text + txt_security_cost.Text + @"</div>");
+                sheetHtml.Append(@"       <div class='subTitle'>היטל ביטחון</div><div class='subval'>" + label19.Text + txt_security_cost.Text + @"</div>");
 
             if (txt_Land_Abroad_Cost.Enabled == true)
-                html_name_list.Append(@"       <div class='subTitle'>הובלות יבשתיות בחו""ל</div><div class='subval'>" + this.lbl_cur_delivery_a.Text + txt_Land_Abroad_Cost.Text + @"</div>");
+                sheetHtml.Append(@"       <div class='subTitle'>הובלות יבשתיות בחו""ל</div><div class='subval'>" + this.lbl_cur_delivery_a.Text + txt_Land_Abroad_Cost.Text + @"</div>");
 
             if (txt_thc_a.Enabled == true)
-                html_name_list.Append(@"       <div class='subTitle'>THC בחו""ל</div><div class='subval'>" + label88.Text + txt_thc_a.Text + @"</div> ");
+                sheetHtml.Append(@"       <div class='subTitle'>THC בחו""ל</div><div class='subval'>" + label88.Text + txt_thc_a.Text + @"</div> ");
 
             if (txt_thc_i.Enabled == true)
-                html_name_list.Append(@"      <div class='subTitle'>THC בארץ</div><div class='subval'>" + this.label59.Text + txt_thc_i.Text + @"</div>");
+                sheetHtml.Append(@"      <div class='subTitle'>THC בארץ</div><div class='subval'>" + this.label59.Text + txt_thc_i.Text + @"</div>");
 
             if (txt_other_abroad.Enabled == true)
-                html_name_list.Append(@"<div style='padding-top:10px;clear:both;'></div><div class='subTitle'  style='margin-right:0px;'>שונות</div><div class='subval'>" + label34.Text
+                sheetHtml.Append(@"<div style='padding-top:10px;clear:both;'></div><div class='subTitle'  style='margin-right:0px;'>שונות</div><div class='subval'>" + label34.Text
                     + txt_other_abroad.Text + @"</div>");
 
-            html_name_list.Append(@"        </div>        <div class='title'>הוצאות בארץ&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: ₪" + lbl_total_land.Text + @"</div>        <div style='padding-top:10px;padding-right:5px;'>");
+            sheetHtml.Append(@"        </div>        <div class='title'>הוצאות בארץ&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: ₪" + lbl_total_land.Text + @"</div>        <div style='padding-top:10px;padding-right:5px;'>");
             if (txt_commision_bank.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'  style='margin-right:0px;'>עמלת בנק</div><div class='subval'>" + txt_commision_bank.Text + @"%</div>");
+                sheetHtml.Append(@"<div class='subTitle'  style='margin-right:0px;'>עמלת בנק</div><div class='subval'>" + txt_commision_bank.Text + @"%</div>");
             if (txt_bank_cost.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>עלות בנק</div><div class='subval'>" + "₪" + txt_bank_cost.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>עלות בנק</div><div class='subval'>" + "₪" + txt_bank_cost.Text + @"</div>");
             if (txt_customs_cost.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>עמיל מכס</div><div class='subval'>" + "₪" + txt_customs_cost.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>עמיל מכס</div><div class='subval'>" + "₪" + txt_customs_cost.Text + @"</div>");
             if (txt_standards.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>מכון התקנים</div><div class='subval'>" + "₪" + txt_standards.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>מכון התקנים</div><div class='subval'>" + "₪" + txt_standards.Text + @"</div>");
             if (txt_physical_check.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>בדיקה פיזית</div><div class='subval'>" + "₪" + txt_physical_check.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>בדיקה פיזית</div><div class='subval'>" + "₪" + txt_physical_check.Text + @"</div>");
             if (txt_transport.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>הובלה יבשתית בישראל</div><div class='subval'>" + "₪" + txt_transport.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>הובלה יבשתית בישראל</div><div class='subval'>" + "₪" + txt_transport.Text + @"</div>");
             if (txt_sp.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>ממ'ן/S.P</div><div class='subval'>" + "₪" + txt_sp.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>ממ'ן/S.P</div><div class='subval'>" + "₪" + txt_sp.Text + @"</div>");
             if (this.label89.Enabled == true)
-                html_name_list.Append(@"    <div class='subTitle'>היטל יאטה</div><div class='subval'>" + "₪" + this.label89.Text + @"</div> ");
-            html_name_list.Append(@"        <div style='padding-top:10px;clear:both;'></div><div class='subTitle' style='margin-right:0px;'>שונות</div><div class='subval'>" + "₪" + txt_other_country_cost.Text + @"</div>        </div>          <div class='title'>אגרות, מיסים ומכסים&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: ₪" + ((double)(Convert.ToDouble(lbl_total_misim.Text) + Convert.ToDouble(lbl_total_namal.Text))).ToString() + @"</div>        <div style='padding-top:10px;padding-right:5px;'>");
+                sheetHtml.Append(@"    <div class='subTitle'>היטל יאטה</div><div class='subval'>" + "₪" + this.label89.Text + @"</div> ");
+            sheetHtml.Append(@"        <div style='padding-top:10px;clear:both;'></div><div class='subTitle' style='margin-right:0px;'>שונות</div><div class='subval'>" + "₪" + txt_other_country_cost.Text + @"</div>        </div>          <div class='title'>אגרות, מיסים ומכסים&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: ₪" + ((double)(Convert.ToDouble(lbl_total_misim.Text) + Convert.ToDouble(lbl_total_namal.Text))).ToString() + @"</div>        <div style='padding-top:10px;padding-right:5px;'>");
             if (txt_nitul.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'  style='margin-right:0px;'>דמי ניטול</div><div class='subval'>" + "₪" + txt_nitul.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'  style='margin-right:0px;'>דמי ניטול</div><div class='subval'>" + "₪" + txt_nitul.Text + @"</div>");
             if (txt_tashtit.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle' >אגרת תשתית</div><div class='subval'>" + "₪" + txt_tashtit.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle' >אגרת תשתית</div><div class='subval'>" + "₪" + txt_tashtit.Text + @"</div>");
             if (txt_hechzer.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'  >" + this.label125.Text + @"</div><div class='subval'>" + "₪" + txt_hechzer.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'  >" + this.label125.Text + @"</div><div class='subval'>" + "₪" + txt_hechzer.Text + @"</div>");
             if (this.label61.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>עלות אגרת רציף</div><div class='subval'>" + "₪" + this.label61.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>עלות אגרת רציף</div><div class='subval'>" + "₪" + this.label61.Text + @"</div>");
             if (this.label58.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle' >ערך למכס</div><div class='subval'>" + "₪" + label58.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle' >ערך למכס</div><div class='subval'>" + "₪" + label58.Text + @"</div>");
             if (txt_customs.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle' >שיעור מכס</div><div class='subval'>" + txt_customs.Text + @"%</div>");
+                sheetHtml.Append(@"        <div class='subTitle' >שיעור מכס</div><div class='subval'>" + txt_customs.Text + @"%</div>");
             if (txt_katzuv.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle' >מכס קצוב</div><div class='subval'>" + "₪" + txt_katzuv.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle' >מכס קצוב</div><div class='subval'>" + "₪" + txt_katzuv.Text + @"</div>");
 
             if (txt_katzuv_alp.Enabled == true)
-                html_name_list.Append(@"       <div style='padding-top:10px;clear:both;'></div> <div class='subTitle' style='margin-right:0px;'>אל""פ</div><div class='subval'>" + "₪" + txt_katzuv_alp.Text + @"</div>");
+                sheetHtml.Append(@"       <div style='padding-top:10px;clear:both;'></div> <div class='subTitle' style='margin-right:0px;'>אל""פ</div><div class='subval'>" + "₪" + txt_katzuv_alp.Text + @"</div>");
             if (txt_katzuv_aly.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle'>אל""י</div><div class='subval'>" + "₪" + txt_katzuv_aly.Text + @"</div>");
+                sheetHtml.Append(@"        <div class='subTitle'>אל""י</div><div class='subval'>" + "₪" + txt_katzuv_aly.Text + @"</div>");
             if (this.label69.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'>סה''כ מכס</div><div class='subval'>" + "₪" + this.label69.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>סה''כ מכס</div><div class='subval'>" + "₪" + this.label69.Text + @"</div>");
             if (txt_tma.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle' >אחוז תמ'א</div><div class='subval'>" + txt_tma.Text + @"%</div>");
+                sheetHtml.Append(@"        <div class='subTitle' >אחוז תמ'א</div><div class='subval'>" + txt_tma.Text + @"%</div>");
             if (txt_buyP.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle' >אחוז מס קניה</div><div class='subval'>" + txt_buyP.Text + @"%</div> ");
+                sheetHtml.Append(@"        <div class='subTitle' >אחוז מס קניה</div><div class='subval'>" + txt_buyP.Text + @"%</div> ");
             if (this.label84.Enabled == true)
-                html_name_list.Append(@"       <div class='subTitle' >מס קניה</div><div class='subval'>" + "₪" + this.label84.Text + @"</div>");
+                sheetHtml.Append(@"       <div class='subTitle' >מס קניה</div><div class='subval'>" + "₪" + this.label84.Text + @"</div>");
             if (txt_maam.Enabled == true)
-                html_name_list.Append(@"        <div class='subTitle' >שיעור מע""מ</div><div class='subval'>" + txt_maam.Text + @"%</div>");
+                sheetHtml.Append(@"        <div class='subTitle' >שיעור מע""מ</div><div class='subval'>" + txt_maam.Text + @"%</div>");
             if (this.label74.Enabled == true)
-                html_name_list.Append(@"   <div style='padding-top:10px;clear:both;'></div>     <div class='subTitle' style='margin-right:0px;'>מע""מ</div><div class='subval'>" + "₪" + label74.Text + @"</div> ");
+                sheetHtml.Append(@"   <div style='padding-top:10px;clear:both;'></div>     <div class='subTitle' style='margin-right:0px;'>מע""מ</div><div class='subval'>" + "₪" + label74.Text + @"</div> ");
 
-            html_name_list.Append(@"</div>");
-            html_name_list.Append(@"<div class='title'>שונות&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: " + "₪" + this.lbl_total_other.Text + @"</div> <div style='padding-top:10px;padding-right:5px;'> ");
+            sheetHtml.Append(@"</div>");
+            sheetHtml.Append(@"<div class='title'>שונות&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: " + "₪" + this.lbl_total_other.Text + @"</div> <div style='padding-top:10px;padding-right:5px;'> ");
             if (txt_computer.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle' style='margin-right:0px;'>אגרת מחשב</div><div class='subval'>" + "₪" + txt_computer.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle' style='margin-right:0px;'>אגרת מחשב</div><div class='subval'>" + "₪" + txt_computer.Text + @"</div>");
             if (txt_security.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'>אגרת ביטחון</div><div class='subval'>" + "₪" + txt_security.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>אגרת ביטחון</div><div class='subval'>" + "₪" + txt_security.Text + @"</div>");
             if (txt_supervision.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'>אגרת השגחה</div><div class='subval'>" + "₪" + txt_supervision.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>אגרת השגחה</div><div class='subval'>" + "₪" + txt_supervision.Text + @"</div>");
             if (txt_communication.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'>תקשורת</div><div class='subval'>" + "₪" + txt_communication.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>תקשורת</div><div class='subval'>" + "₪" + txt_communication.Text + @"</div>");
             // Collection and delivery are tested with Visible, not Enabled, because change_A_O
             // toggles these two by Visible. Testing Enabled here would print both in every mode.
             if (this.txt_collection.Visible == true)
-                html_name_list.Append(@"<div class='subTitle'>דמי גביה</div><div class='subval'>" + "₪" + txt_collection.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>דמי גביה</div><div class='subval'>" + "₪" + txt_collection.Text + @"</div>");
             if (this.txt_delivery.Visible == true)
-                html_name_list.Append(@"<div class='subTitle'>פקודת מסירה</div><div class='subval'>" + "₪" + txt_delivery.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>פקודת מסירה</div><div class='subval'>" + "₪" + txt_delivery.Text + @"</div>");
             if (txt_density.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'>היטל צפיפות</div><div class='subval'>" + "₪" + txt_density.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>היטל צפיפות</div><div class='subval'>" + "₪" + txt_density.Text + @"</div>");
             if (txt_computing.Enabled == true)
-                html_name_list.Append(@"<div class='subTitle'>היטל מיחשוב</div><div class='subval'>" + "₪" + txt_computing.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle'>היטל מיחשוב</div><div class='subval'>" + "₪" + txt_computing.Text + @"</div>");
             if (txt_terminal.Enabled == true)
-                html_name_list.Append(@"<div style='clear:both;padding-top:10px;'></div><div class='subTitle' style='margin-right:0px;'>דמי טרמינל</div><div class='subval'>" + "₪" + txt_terminal.Text + @"</div>");
+                sheetHtml.Append(@"<div style='clear:both;padding-top:10px;'></div><div class='subTitle' style='margin-right:0px;'>דמי טרמינל</div><div class='subval'>" + "₪" + txt_terminal.Text + @"</div>");
             // "Other" is always printed, even when its field is empty, unlike the optional rows
             // above it.
-            html_name_list.Append(@"<div class='subTitle' >אחר</div><div class='subval'>" + "₪" + txt_other.Text + @"</div>");
-            html_name_list.Append(@"</div>");
-            html_name_list.Append(@"<div class='title'>סיכום</div> <div style='padding-top:10px;padding-right:5px;'> ");
-            html_name_list.Append(@"<div class='subTitle summText' style='margin-right:0px;'>עלות במחסן יבואן</div><div class='subval summText'>" + "₪" + label97.Text + @"</div>");
+            sheetHtml.Append(@"<div class='subTitle' >אחר</div><div class='subval'>" + "₪" + txt_other.Text + @"</div>");
+            sheetHtml.Append(@"</div>");
+            sheetHtml.Append(@"<div class='title'>סיכום</div> <div style='padding-top:10px;padding-right:5px;'> ");
+            sheetHtml.Append(@"<div class='subTitle summText' style='margin-right:0px;'>עלות במחסן יבואן</div><div class='subval summText'>" + "₪" + label97.Text + @"</div>");
             // The row is left out when the value compares equal to "0" after
             // replaceEmptyValWithZero.
             if (replaceEmptyValWithZero(label104.Text) != "0")
-                html_name_list.Append(@"<div class='subTitle summText'>מקדם יבוא</div><div class='subval summText'>" + label104.Text + @"</div>");
-            html_name_list.Append(@"<div class='subTitle summText'>ערך CIF</div><div class='subval summText'>" + "₪" + label101.Text + @"</div>");
+                sheetHtml.Append(@"<div class='subTitle summText'>מקדם יבוא</div><div class='subval summText'>" + label104.Text + @"</div>");
+            sheetHtml.Append(@"<div class='subTitle summText'>ערך CIF</div><div class='subval summText'>" + "₪" + label101.Text + @"</div>");
             if (replaceEmptyValWithZero(label109.Text) != "0")
-                html_name_list.Append(@"<div class='subTitle summText'>מדד לרשומון</div><div class='subval summText'>" + label109.Text + @"</div>");
-            html_name_list.Append(@"</div>");
+                sheetHtml.Append(@"<div class='subTitle summText'>מדד לרשומון</div><div class='subval summText'>" + label109.Text + @"</div>");
+            sheetHtml.Append(@"</div>");
             // Image paths are built from Program._workingPath, so that path must end with a
             // separator for the file names to resolve.
-            html_name_list.Append(@" <div style='padding-top:10px;clear:both;'></div><div style='text-align:left;clear:both;padding-top:10px;border-top:1px solid rgb(99, 97, 99);margin-top:30px;'><div style='float:left;'><a href='http://vendor.example/' target='_blank'><img alt='' src='" + Program._workingPath + @"logo_html.jpg' border='0' /></a></div><div style='float:right'><img alt='' src='" + Program._workingPath + @"i_l_hertz.png' /></div></div>    </div>  </div>");
-            html_name_list.Append("    \t</body> </html>");
-            return html_name_list.ToString();
+            sheetHtml.Append(@" <div style='padding-top:10px;clear:both;'></div><div style='text-align:left;clear:both;padding-top:10px;border-top:1px solid rgb(99, 97, 99);margin-top:30px;'><div style='float:left;'><a href='http://vendor.example/' target='_blank'><img alt='' src='" + Program._workingPath + @"logo_html.jpg' border='0' /></a></div><div style='float:right'><img alt='' src='" + Program._workingPath + @"i_l_hertz.png' /></div></div>    </div>  </div>");
+            sheetHtml.Append("    \t</body> </html>");
+            return sheetHtml.ToString();
         }
 
         /// <summary>

@@ -346,7 +346,7 @@ namespace Import {
             return val.Replace(",", "");
         }
 
-        private double convertlDollarToAnotherCurrency(double _DollarCount, String _rateSymbol) {
+        private double convertDollarToAnotherCurrency(double _DollarCount, String _rateSymbol) {
             double _retVal = 0;
             
             double _changeRateForShipping = 0;
@@ -543,7 +543,7 @@ namespace Import {
             }
         }
 
-        private void txt_bCond_ID_TextChanged(object sender, EventArgs e)
+        private void txt_Incoterms_ID_TextChanged(object sender, EventArgs e)
         {
             if (((TextBox)sender).Text != _incotermsVal)
             {
@@ -607,12 +607,12 @@ namespace Import {
             }
         }
 
-        private void txt_bCond_ID_DoubleClick(object sender, EventArgs e)
+        private void txt_Incoterms_ID_DoubleClick(object sender, EventArgs e)
         {
             openTbl_AssisTanceDialog("1", txt_Incoterms_ID, txt_Incoterms_Name);
         }
 
-        private void txt_bCond_ID_KeyDown(object sender, KeyEventArgs e)
+        private void txt_Incoterms_ID_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1) {
                 openTbl_AssisTanceDialog("1", txt_Incoterms_ID, txt_Incoterms_Name);
