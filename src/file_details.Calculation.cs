@@ -681,8 +681,7 @@ namespace Import
             double units = Convert.ToDouble(replaceEmptyValWithZero(txt_tubin_units.Text));
             // The percent duty on label58 is rounded before the fixed per-unit amount is added.
             double percentDuty = Math.Round(Convert.ToDouble(replaceEmptyValWithZero(label58.Text)) * Convert.ToDouble(replaceEmptyValWithZero(txt_customs.Text)) / 100);
-            double temp1 = percentDuty + Convert.ToDouble(replaceEmptyValWithZero(txt_katzuv.Text)) * units;
-            result = temp1;
+            result = percentDuty + Convert.ToDouble(replaceEmptyValWithZero(txt_katzuv.Text)) * units;
             // With units > 0, a nonzero txt_katzuv_alp is a floor and a nonzero txt_katzuv_aly is
             // a ceiling, both per unit. The ceiling is applied last, so it wins if the two cross.
             // Example: 10000 at 12% is 1200, and 2 × 100 units makes 1400. A floor of 20 lifts it

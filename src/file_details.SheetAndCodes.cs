@@ -167,7 +167,7 @@ namespace Import
                 sheetHtml.Append(@"        <div class='subTitle'>ממ'ן/S.P</div><div class='subval'>" + "₪" + txt_sp.Text + @"</div>");
             if (this.label89.Enabled == true)
                 sheetHtml.Append(@"    <div class='subTitle'>היטל יאטה</div><div class='subval'>" + "₪" + this.label89.Text + @"</div> ");
-            sheetHtml.Append(@"        <div style='padding-top:10px;clear:both;'></div><div class='subTitle' style='margin-right:0px;'>שונות</div><div class='subval'>" + "₪" + txt_other_country_cost.Text + @"</div>        </div>          <div class='title'>אגרות, מיסים ומכסים&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: ₪" + ((double)(Convert.ToDouble(lbl_total_misim.Text) + Convert.ToDouble(lbl_total_namal.Text))).ToString() + @"</div>        <div style='padding-top:10px;padding-right:5px;'>");
+            sheetHtml.Append(@"        <div style='padding-top:10px;clear:both;'></div><div class='subTitle' style='margin-right:0px;'>שונות</div><div class='subval'>" + "₪" + txt_other_country_cost.Text + @"</div>        </div>          <div class='title'>אגרות, מיסים ומכסים&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;סה""כ: ₪" + (Convert.ToDouble(lbl_total_misim.Text) + Convert.ToDouble(lbl_total_namal.Text)).ToString() + @"</div>        <div style='padding-top:10px;padding-right:5px;'>");
             if (txt_nitul.Enabled == true)
                 sheetHtml.Append(@"<div class='subTitle'  style='margin-right:0px;'>דמי ניטול</div><div class='subval'>" + "₪" + txt_nitul.Text + @"</div>");
             if (txt_tashtit.Enabled == true)
@@ -399,8 +399,7 @@ namespace Import
             {
                 // Select returns an empty array when nothing matches, so [0] throws and the catch
                 // reports the code as not found.
-                string name = All_systems_tables_Data.Select("TableID=" + _tableId + " and AssistTableValueID='" + _id + "'")[0]["FieldName1"].ToString();
-                _t.Text = name;
+                _t.Text = All_systems_tables_Data.Select("TableID=" + _tableId + " and AssistTableValueID='" + _id + "'")[0]["FieldName1"].ToString();
                 return true;
             }
             catch

@@ -47,7 +47,7 @@ namespace Import {
 
             Connections.conn.Close();
 
-            Font tbl_Font = new Font("ariel", 8F);
+            Font tbl_Font = new Font("Arial", 8F);
             foreach (TextBox txt in GetControlsOfType<TextBox>(this)) {
                 txt.Font = tbl_Font;
                 txt.KeyDown += new KeyEventHandler(file_details_KeyDown);
